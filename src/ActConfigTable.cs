@@ -7,6 +7,47 @@ using System.IO;
 using System.Xml;
 using sdolib;
 
+public class ActVo
+{
+    public uint TypePage;
+    public string iconName;
+    public uint BigType;
+    public string BigTypeDesc;
+    public uint ActBatch;
+    public uint EndTime;
+    public uint ID;
+    public uint Open;
+    public string OptionDesc;
+    public uint Option_1;
+    public uint Option_2;
+    public uint Option_3;
+    public uint Option_4;
+    public uint Option_5;
+    public uint Option_6;
+    public uint Option_7;
+    public uint Option_8;
+    public uint PreTime;
+    public List<ItemBase> PrizeList;
+    public List<ItemBase> UsePrizeList;
+    public uint PrizeTime;
+    public uint ProgressType;
+    public uint StartTime;
+    public uint StdValue_1;
+    public uint StdValue_2;
+    public uint StdValue_3;
+    public uint SubType;
+    public string SubTypeDesc;
+    public uint Type;
+    public string TypeDesc;
+    public string Mainttl;
+    public string Subttl;
+    public string Title;
+    public uint Mode;
+    public uint ExtraStartTime; //预告开始时间
+    public uint ExtraEndTime; //预告结束时间
+    public List<ItemBase> TimePrizeList;
+}
+
 /// <summary>
 /// Class ActConfigTable.
 /// </summary>
@@ -143,8 +184,7 @@ public class ActConfigTable : Singleton<ActConfigTable>, TableInterface
     }
 
     /// <summary>
-    /// The field order mirrors WriteBinary. The writer's "Leibie" slot is read into ActBatch, and
-    /// its two extra-time slots land in StartTime.
+    /// The field order mirrors WriteBinary. The writer's "Leibie" slot is read into ActBatch.
     /// </summary>
     public static void ReadItem(BinaryReader br, ref ActVo row)
     {
@@ -214,14 +254,12 @@ public class ActConfigTable : Singleton<ActConfigTable>, TableInterface
         //活动模块
         row.Mode = br.ReadUInt32();
         //预告开始时间
-        row.StartTime = br.ReadUInt32();
+        row.ExtraStartTime = br.ReadUInt32();
         //预告结束时间
-        row.StartTime = br.ReadUInt32();
+        row.ExtraEndTime = br.ReadUInt32();
         //活动图标地址-美术要求所有页面共用
         string ExtraPrizeRaw = br.ReadString();
-        // The ExtraPrize string must still be consumed to keep the stream aligned, even though
-        // this list is built from the prize string.
-        row.TimePrizeList = GetUseItemListTry(prizeListRaw, 0);
+        row.TimePrizeList = GetItemListTry(ExtraPrizeRaw, 0);
 
     }
 
@@ -295,8 +333,8 @@ public class ActConfigTable : Singleton<ActConfigTable>, TableInterface
 
             //奖励领取结束时间(程序用)
             string PreTime = ele.GetAttribute("PreTime");
-            // Any other value, including empty, writes 0 so the slot stays four bytes wide.
-            if (PreTime == "1")
+            // An empty value writes 0 so the slot stays four bytes wide.
+            if (PreTime != string.Empty)
             {
                 var preEnd = System.DateTime.Parse(PreTime);
                 TimeSpan span = (preEnd - epoch_1970);

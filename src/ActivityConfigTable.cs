@@ -189,8 +189,7 @@ public class ActivityConfigTable : Singleton<ActivityConfigTable>, TableInterfac
             }
 
 
-            // The ItemID_B slot is filled from the same ItemID_G string, so both arrays come out
-            // identical.
+            prizeID = ele.GetAttribute("ItemID_B");
             subs = prizeID.Split(',');
             dataUtl.bw.Write(subs.Length);
             for (int i = 0; i < subs.Length; ++i)
