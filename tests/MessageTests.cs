@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using ProtoBuf;
 using RALSAVO;
 using Xunit;
@@ -18,17 +19,15 @@ public class MessageTests
         return Serializer.Deserialize<T>(new MemoryStream(Encode(message)));
     }
 
+    // Every MsgRegist_*.init of the scripts, as the start runs them.
     static void InitAll()
     {
-        MsgRegist_activityserver.init();
-        MsgRegist_authserver.init();
-        MsgRegist_centerdataserver.init();
-        MsgRegist_chatserver.init();
-        MsgRegist_controlserver.init();
-        MsgRegist_gameserver.init();
-        MsgRegist_gmserver.init();
-        MsgRegist_playerdbserver.init();
-        MsgRegist_relationserver.init();
+        System.Type[] regists = typeof(GameStart).Assembly.GetTypes().Where(t => t.Name.StartsWith("MsgRegist_")).ToArray();
+        Assert.Equal(9, regists.Length);
+        foreach (System.Type regist in regists)
+        {
+            regist.GetMethod("init").Invoke(null, null);
+        }
     }
 
     [Fact]
