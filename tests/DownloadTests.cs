@@ -20,7 +20,7 @@ public class DownloadTests : IDisposable
     string range;
 
     // What the server does: "ok" serves content (honouring a Range), "fail" answers 500, "stall"
-    // sends part of it and then waits for the test to end.
+    // sends part of it and then waits for the test to end, "silent" waits before answering.
     string mode = "ok";
 
     public DownloadTests()
@@ -65,6 +65,10 @@ public class DownloadTests : IDisposable
         HttpListenerResponse response = context.Response;
         try
         {
+            if (mode == "silent")
+            {
+                release.Wait();
+            }
             if (mode == "fail")
             {
                 response.StatusCode = 500;
@@ -134,6 +138,18 @@ public class DownloadTests : IDisposable
         Assert.Equal(WaitForDownload.NetError, download.error);
         Assert.Equal(download.errorTryTime + 1, requests);
         Assert.False(File.Exists(savePath));
+    }
+
+    [Fact]
+    public void AServerThatNeverAnswersTimesOutEachTryThenGivesNetError()
+    {
+        mode = "silent";
+        WaitForDownload download = new WaitForDownload(url, savePath);
+        download.TimeOut = 0.2f;
+        Finish(download);
+
+        Assert.Equal(WaitForDownload.NetError, download.error);
+        Assert.Equal(download.errorTryTime + 1, requests);
     }
 
     [Fact]
