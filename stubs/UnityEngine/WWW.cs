@@ -60,11 +60,6 @@ namespace UnityEngine
             done = true;
         }
 
-        public bool isDone
-        {
-            get { return done; }
-        }
-
         public float progress
         {
             get { return done ? 1f : 0f; }
@@ -75,18 +70,13 @@ namespace UnityEngine
             get { return done ? failure : null; }
         }
 
-        public byte[] bytes
-        {
-            get { return done ? data : null; }
-        }
-
         public AssetBundle assetBundle
         {
             get
             {
-                if (bundle == null && bytes != null)
+                if (bundle == null && data != null)
                 {
-                    bundle = AssetBundle.FromBytes(bytes);
+                    bundle = AssetBundle.FromBytes(data);
                 }
                 return bundle;
             }
@@ -96,9 +86,9 @@ namespace UnityEngine
         {
             get
             {
-                if (image == null && bytes != null)
+                if (image == null && data != null)
                 {
-                    image = Texture2D.FromImage(bytes, Path.GetFileNameWithoutExtension(url));
+                    image = Texture2D.FromImage(data, Path.GetFileNameWithoutExtension(url));
                 }
                 return image;
             }
