@@ -24,7 +24,7 @@ namespace UnityEngine
             coroutines.RemoveAll(c => c.owner.gameObject == go);
         }
 
-        internal static void Started(MonoBehaviour mono)
+        internal static void AwaitStart(MonoBehaviour mono)
         {
             notStarted.Add(mono);
         }

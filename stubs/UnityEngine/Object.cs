@@ -59,7 +59,7 @@ namespace UnityEngine
             components.Add(mono);
             if (live)
             {
-                Host.Started(mono);
+                Host.AwaitStart(mono);
             }
             return mono;
         }
