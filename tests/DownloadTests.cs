@@ -17,6 +17,7 @@ public class DownloadTests : IDisposable
     readonly string savePath = Path.Combine(TestHost.NewDataFolder(), "files", "content.bin");
     readonly ManualResetEventSlim release = new ManualResetEventSlim();
     int requests;
+    readonly System.Collections.Concurrent.ConcurrentQueue<DateTime> asked = new System.Collections.Concurrent.ConcurrentQueue<DateTime>();
     string range;
 
     // What the server does: "ok" serves content (honouring a Range), "fail" answers 500, "stall"
@@ -61,6 +62,7 @@ public class DownloadTests : IDisposable
     void Answer(HttpListenerContext context)
     {
         Interlocked.Increment(ref requests);
+        asked.Enqueue(DateTime.UtcNow);
         range = context.Request.Headers["Range"];
         HttpListenerResponse response = context.Response;
         try
@@ -145,11 +147,14 @@ public class DownloadTests : IDisposable
     {
         mode = "silent";
         WaitForDownload download = new WaitForDownload(url, savePath);
-        download.TimeOut = 0.2f;
+        download.TimeOut = 1;
         Finish(download);
 
         Assert.Equal(WaitForDownload.NetError, download.error);
         Assert.Equal(download.errorTryTime + 1, requests);
+        // The TimeOut set after the constructor already governs the first try, not the 10 s default.
+        DateTime[] times = asked.ToArray();
+        Assert.True(times[1] - times[0] < TimeSpan.FromSeconds(5));
     }
 
     [Fact]

@@ -130,13 +130,15 @@ namespace MyHttp
 
 		/// <summary>
 		/// Runs one network step under the time-out, and turns its failures into WebException, or
-		/// TimeoutException when the time-out ran out.
+		/// TimeoutException when the time-out ran out. The step is measured against timeOut as it
+		/// is while the step waits, so a timeOut set after the step began still counts.
 		/// </summary>
 		T Network<T>(CancellationTokenSource token, Func<CancellationToken, T> step)
 		{
+			DateTime started = DateTime.UtcNow;
 			using (CancellationTokenSource limit = CancellationTokenSource.CreateLinkedTokenSource(token.Token))
+			using (new Timer(_ => { try { if ((DateTime.UtcNow - started).TotalSeconds >= timeOut) limit.Cancel(); } catch (ObjectDisposedException) { } }, null, 100, 100))
 			{
-				limit.CancelAfter(TimeSpan.FromSeconds(timeOut));
 				try
 				{
 					return step(limit.Token);
