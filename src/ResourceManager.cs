@@ -500,7 +500,7 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
         {
             SetHighPriority(name);
         }
-        while (!IsLoaded(name))
+        while (!IsLoaded(name) && loadingQueueDic.ContainsKey(name))
         {
             yield return null;
         }
@@ -655,9 +655,9 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
     private IEnumerator OnLoadAssetData(AssetsData data)
     {
         // The cache-or-download path is taken only for manually assembled loads when
-        // Const.LoadFromCache is on. It asks mainfest for a hash, so mainfest must already be
-        // loaded at that point.
-        bool autoManualAssemble = !data.autoAssemble && Const.LoadFromCache;
+        // Const.LoadFromCache is on. It asks mainfest for a hash, so it is taken only once
+        // mainfest is loaded.
+        bool autoManualAssemble = !data.autoAssemble && Const.LoadFromCache && mainfest != null;
         string assetbundleName = PathSetting.ConvertToAssetBundleName(data.name);
         Dictionary<string, UnityEngine.Object> subAssets = new Dictionary<string, UnityEngine.Object>();
         if (!data.autoAssemble)
@@ -913,7 +913,7 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
         }
 
         // This must stay the last step, because OnLoad treats this flag as the point where the
-        // asset is ready in assets.
+        // load has ended and the asset, if it loaded, is ready in assets.
         data.Leaded = true;
 
         wwwData = null;
@@ -952,7 +952,6 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
                 }
 
                 //先从队列中移除
-                loadingQueueDic.Remove(data.name);
                 if (highLoadingQueue.Contains(data))
                 {
                     highLoadingQueue.Remove(data);
@@ -973,7 +972,11 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
                 if (data.Leaded)
                 {
                     loadedDatas.Remove(data);
-                    DispatchAssetDownLoadComplateAction(data.name);
+                    loadingQueueDic.Remove(data.name);
+                    if (IsLoaded(data.name))
+                    {
+                        DispatchAssetDownLoadComplateAction(data.name);
+                    }
                     DispatchAssetOrDependenciesDownloadCompleteAction(data.name);
                     continue;
                 }

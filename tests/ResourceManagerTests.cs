@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
@@ -43,14 +44,31 @@ public class ResourceManagerTests
     }
 
     [Fact]
+    public void ALoadAskedForAgainWhileItsDependenciesDownloadIsNotQueuedTwice()
+    {
+        LoadManifest();
+        List<string> complete = new List<string>();
+        manager.AssetDownloadComplete += complete.Add;
+
+        manager.LoadAsync("Hero.prefab");
+        TestHost.RunUntil(() => manager.LoadingQueueLenght == 0);
+        manager.LoadAsync("Hero.prefab");
+        Assert.Equal(0, manager.LoadingQueueLenght);
+        TestHost.RunUntil(() => manager.IsLoaded());
+
+        Assert.Equal(new[] { "Hero.prefab" }, complete);
+    }
+
+    [Fact]
     public void AMissingBundleFiresAssetDownloadFailed()
     {
         LoadManifest();
         List<string> failed = new List<string>();
         manager.AssetDownloadFailed += failed.Add;
 
-        manager.LoadAsync("ghost.prefab");
-        TestHost.RunUntil(() => manager.IsLoaded());
+        IEnumerator wait = manager.WaitForLoadAsync("ghost.prefab");
+        TestHost.RunUntil(() => !wait.MoveNext());
+        Assert.True(manager.IsLoaded());
 
         Assert.Equal(new[] { "ghost.prefab" }, failed);
         Assert.Null(manager.GetAsset("ghost.prefab"));
@@ -125,6 +143,19 @@ public class ResourceManagerTests
         TestHost.RunUntil(() => manager.GetCurrent() == manager.GetAllCount());
 
         Assert.Equal(new List<string> { "hero.ab" }, manager.GetAllDependencies(new List<string> { "hero.ab" }));
+
+        Bundle("note.ab", "{ \"name\": \"note\", \"type\": \"Object\" }");
+        Const.LoadFromCache = true;
+        try
+        {
+            manager.LoadAsyncManualAssemble("note.ab");
+            TestHost.RunUntil(() => manager.IsLoaded());
+        }
+        finally
+        {
+            Const.LoadFromCache = false;
+        }
+        Assert.Equal("note", manager.GetAsset("note.ab").name);
     }
 
     [Fact]
