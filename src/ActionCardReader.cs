@@ -158,7 +158,7 @@ public class ActionCardReader : Singleton<ActionCardReader>, TableInterface
             row.userGender = br.ReadInt32();
             row.targetGender = br.ReadInt32();
             // Only the value 1 means true; any other number reads as false.
-            row.canMove = br.ReadUInt32() == 1 ? true : false;
+            row.canMove = br.ReadUInt32() == 1;
             // Out-of-range numbers are cast without a check, so the enums can hold undefined
             // values.
             row.actionRange = (ActionRange)br.ReadInt32();
@@ -190,11 +190,11 @@ public class ActionCardReader : Singleton<ActionCardReader>, TableInterface
             if (ele.HasAttribute("actionRange"))
                 dataUtl.bw.Write(int.Parse(ele.GetAttribute("actionRange")));
             else
-                dataUtl.bw.Write((int)0);
+                dataUtl.bw.Write(0);
             if (ele.HasAttribute("useTarget"))
                 dataUtl.bw.Write(int.Parse(ele.GetAttribute("useTarget")));
             else
-                dataUtl.bw.Write((int)0);
+                dataUtl.bw.Write(0);
         }
         dataUtl.End();
     }

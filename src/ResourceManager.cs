@@ -107,9 +107,7 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
     public UnityEngine.Object GetAsset(string name)
     {
         UnityEngine.Object[] objs = null;
-        if (assets.TryGetValue(name, out objs))
-        {
-        }
+        assets.TryGetValue(name, out objs);
 
         if (objs != null && objs.Length > 0)
         {
@@ -140,9 +138,7 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
     public UnityEngine.Object[] GetAssets(string name)
     {
         UnityEngine.Object[] objs = null;
-        if (assets.TryGetValue(name, out objs))
-        {
-        }
+        assets.TryGetValue(name, out objs);
         return objs;
     }
 
@@ -239,16 +235,14 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
         // null.
         if (name != null)
         {
-            T t = bundle.LoadAsset<T>(name);
-            return t;
+            return bundle.LoadAsset<T>(name);
         }
         else
         {
             string[] ns = bundle.GetAllAssetNames();
             if (ns.Length > 0)
             {
-                T t = bundle.LoadAsset<T>(ns[0]);
-                return t;
+                return bundle.LoadAsset<T>(ns[0]);
             }
 
             return null;
@@ -915,8 +909,6 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
         // This must stay the last step, because OnLoad treats this flag as the point where the
         // load has ended and the asset, if it loaded, is ready in assets.
         data.Leaded = true;
-
-        wwwData = null;
     }
 
     /// <summary>
@@ -1063,7 +1055,6 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
         if (res != null)
         {
             UnityEngine.Object.DestroyImmediate(res, true);
-            res = null;
         }
 
         RemoveAsset(name);

@@ -259,7 +259,7 @@ namespace MyHttp
 				 // Reports 0 while the total size is unknown. Otherwise 512 of 2048 bytes gives
 				 // 0.25.
 				 if(download.totalBytes == 0) return 0;
-				 return ((float)download.receivedBytes)/((float)download.totalBytes);
+				 return (float)download.receivedBytes/download.totalBytes;
 			}
 		}
 
