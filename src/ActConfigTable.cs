@@ -356,8 +356,8 @@ public class ActConfigTable : Singleton<ActConfigTable>, TableInterface
             // DateTime.Parse.
             var prizeTime = System.DateTime.Parse(strPrizeTime);
 
-            TimeSpan preTimeSpan = (prizeTime - epoch_1970);
-            uint prizeSec = System.Convert.ToUInt32(preTimeSpan.TotalSeconds);
+            TimeSpan prizeTimeSpan = (prizeTime - epoch_1970);
+            uint prizeSec = System.Convert.ToUInt32(prizeTimeSpan.TotalSeconds);
             dataUtl.bw.Write(prizeSec);
 
             //进度点类型

@@ -177,8 +177,8 @@ public class ActivityConfigTable : Singleton<ActivityConfigTable>, TableInterfac
         {
             // Split on an empty attribute returns one empty entry, so an empty list is written as
             // length 1 with a value of 0.
-            string prizeID = ele.GetAttribute("ItemID_G");
-            string[] subs = prizeID.Split(',');
+            string attr = ele.GetAttribute("ItemID_G");
+            string[] subs = attr.Split(',');
             dataUtl.bw.Write(subs.Length);
             for (int i = 0; i < subs.Length; ++i)
             {
@@ -189,8 +189,8 @@ public class ActivityConfigTable : Singleton<ActivityConfigTable>, TableInterfac
             }
 
 
-            prizeID = ele.GetAttribute("ItemID_B");
-            subs = prizeID.Split(',');
+            attr = ele.GetAttribute("ItemID_B");
+            subs = attr.Split(',');
             dataUtl.bw.Write(subs.Length);
             for (int i = 0; i < subs.Length; ++i)
             {
@@ -201,20 +201,20 @@ public class ActivityConfigTable : Singleton<ActivityConfigTable>, TableInterfac
 
             }
 
-            prizeID = ele.GetAttribute("ActNum");
-            if (prizeID == string.Empty)
-                prizeID = "0";
-            dataUtl.bw.Write(uint.Parse(prizeID));
+            attr = ele.GetAttribute("ActNum");
+            if (attr == string.Empty)
+                attr = "0";
+            dataUtl.bw.Write(uint.Parse(attr));
 
-            prizeID = ele.GetAttribute("StartTime");
-            if (prizeID == string.Empty)
-                prizeID = "0";
-            dataUtl.bw.Write(uint.Parse(prizeID));
+            attr = ele.GetAttribute("StartTime");
+            if (attr == string.Empty)
+                attr = "0";
+            dataUtl.bw.Write(uint.Parse(attr));
 
-            prizeID = ele.GetAttribute("type");
-            if (prizeID == string.Empty)
-                prizeID = "0";
-            dataUtl.bw.Write(uint.Parse(prizeID));
+            attr = ele.GetAttribute("type");
+            if (attr == string.Empty)
+                attr = "0";
+            dataUtl.bw.Write(uint.Parse(attr));
 
             dataUtl.bw.Write(uint.Parse(ele.GetAttribute("Module")));
             dataUtl.bw.Write(ele.GetAttribute("Rule"));
@@ -230,10 +230,10 @@ public class ActivityConfigTable : Singleton<ActivityConfigTable>, TableInterfac
             dataUtl.bw.Write(childList.Count);
             foreach (XmlElement element in childList)
             {
-                prizeID = element.GetAttribute("subType");
-                if (prizeID == string.Empty)
-                    prizeID = "0";
-                dataUtl.bw.Write(uint.Parse(prizeID));
+                attr = element.GetAttribute("subType");
+                if (attr == string.Empty)
+                    attr = "0";
+                dataUtl.bw.Write(uint.Parse(attr));
                 dataUtl.bw.Write(element.GetAttribute("desc"));
                 dataUtl.bw.Write(element.GetAttribute("TimeDesc"));
             }
