@@ -636,7 +636,7 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
 
     private void LoadAssetData(AssetsData data)
     {
-        Task t = new Task(OnLoadAssetData(data), true);
+        new Task(OnLoadAssetData(data), true);
     }
 
     /// <summary>
@@ -970,7 +970,6 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
                         DispatchAssetDownLoadComplateAction(data.name);
                     }
                     DispatchAssetOrDependenciesDownloadCompleteAction(data.name);
-                    continue;
                 }
             }
 
@@ -1099,7 +1098,7 @@ public class ResourceManager : Singleton<ResourceManager>, InitDataLoaderInterfa
     {
         if (Debug.isDebugBuild)
         {
-            DebugerLog.LogError("LoadFailed:" + file, Debug.isDebugBuild ? DebugerLog.ErrorLevel.Error : DebugerLog.ErrorLevel.Normal);
+            DebugerLog.LogError("LoadFailed:" + file, DebugerLog.ErrorLevel.Error);
         }
     }
 

@@ -164,7 +164,6 @@ namespace MyHttp
 
 		private void StartHttp()
 		{
-			download.timeOut = TimeOut;
 			download.Release();
 			download.DownLoadAsync(mUrl,mIsAppend,mSavePath);
 		}
